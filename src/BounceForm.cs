@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Media;
 using System.ComponentModel;
-using SM = Microsoft.WindowsCE.Forms;
 using Util;
 using Sensors;
 namespace Cacadeira
@@ -528,6 +527,9 @@ namespace Cacadeira
                 this.som.Stop();
             }
             led = null;
+            // Disposing a player does not end a looping sound (the chainsaw and the clipper idle on one).
+            som.Stop();
+            som1.Stop();
             som.Dispose();
             som1.Dispose();
             Close();
