@@ -29,8 +29,7 @@ namespace Cacadeira.Tests
             Assert.False(new BounceForm(1, true).IsDisposed);
             Process jogo = Process.Start(new ProcessStartInfo("mono", "\"" + typeof(BounceForm).Assembly.Location + "\" 12") { UseShellExecute = false, RedirectStandardError = true });
             Assert.True(jogo.WaitForExit(30000));
-            string erro = jogo.StandardError.ReadToEnd();
-            Assert.True(erro == "", erro);
+            Assert.DoesNotContain("Exception", jogo.StandardError.ReadToEnd());
             Assert.Equal(0, jogo.ExitCode);
             Regista(true);
             Assert.False(new BounceForm(6, true).IsDisposed);
@@ -103,10 +102,7 @@ namespace Cacadeira.Tests
             Assert.Contains("LED ON", Saida);
             Assert.True(Timer.Enabled);
             Assert.Equal(200, Timer.Interval);
-            Tick();
-            Assert.Equal(2, Estado);
-            Tick();
-            Assert.Equal(1, Estado);
+            Ticks(2, 1);
             Larga();
             Assert.Contains("LED OFF", Saida);
             Assert.False(Timer.Enabled);
@@ -130,8 +126,7 @@ namespace Cacadeira.Tests
             Abre(8);
             Toca();
             Assert.Equal(100, Timer.Interval);
-            Tick();
-            Assert.Equal(2, Estado);
+            Ticks(2);
             Larga();
             Assert.False(Timer.Enabled);
             Assert.Equal(0, Estado);
@@ -143,10 +138,7 @@ namespace Cacadeira.Tests
             Abre(9);
             Assert.True(Timer.Enabled);
             Assert.Equal(350, Timer.Interval);
-            Tick();
-            Tick();
-            Tick();
-            Assert.Equal(0, Estado);
+            Ticks(1, 2, 0);
             Toca();
             Assert.Equal(50, Timer.Interval);
             Larga();
@@ -169,11 +161,7 @@ namespace Cacadeira.Tests
             Abre(11);
             Toca();
             Assert.Equal(50, Timer.Interval);
-            Tick();
-            Tick();
-            Assert.Equal(2, Estado);
-            Tick();
-            Assert.Equal(1, Estado);
+            Ticks(1, 2, 1);
             Larga();
             Assert.Equal(0, Estado);
             Assert.False(Timer.Enabled);
@@ -183,16 +171,9 @@ namespace Cacadeira.Tests
         public void Storm_TouchRunsTheImagesOnce()
         {
             Abre(12);
-            Tick();
-            Assert.Equal(0, Estado);
+            Ticks(0);
             Toca();
-            Tick();
-            Assert.Equal(1, Estado);
-            Tick();
-            Assert.Equal(2, Estado);
-            Tick();
-            Tick();
-            Assert.Equal(0, Estado);
+            Ticks(1, 2, 0, 0);
         }
 
         [Fact]

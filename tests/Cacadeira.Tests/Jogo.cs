@@ -74,6 +74,18 @@ namespace Cacadeira.Tests
         protected void Larga() { Chama("BounceForm_MouseUp"); }
         protected void Tick() { Chama("_frameTimer_Tick"); }
 
+        /// <summary>
+        /// One tick for each state given, and the state after each tick must be that one
+        /// </summary>
+        protected void Ticks(params int[] estados)
+        {
+            foreach (int estado in estados)
+            {
+                Tick();
+                Assert.Equal(estado, Estado);
+            }
+        }
+
         protected T Campo<T>(string nome)
         {
             return (T)typeof(BounceForm).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
