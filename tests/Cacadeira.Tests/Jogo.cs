@@ -34,7 +34,7 @@ namespace Cacadeira.Tests
         /// Opens a paid game of item arma, registered first, with the accelerometer giving leituras
         /// ("x y z" each) when there are any.
         /// </summary>
-        protected BounceForm Abre(int arma, params string[] leituras)
+        protected void Abre(int arma, params string[] leituras)
         {
             Regista(true);
             if (leituras.Length > 0)
@@ -45,7 +45,6 @@ namespace Cacadeira.Tests
             }
             form = new BounceForm(arma, true);
             form.Show();
-            return form;
         }
 
         protected static void Regista(bool registado)
