@@ -49,21 +49,12 @@ namespace Cacadeira.Tests
             Assert.Equal(0, Estado);
         }
 
-        [Fact]
-        public void Uzi_FiresWhileHeld()
+        [Theory]
+        [InlineData(2)]
+        [InlineData(3)]
+        public void UziAndWhip_FireOnTouchUntilRelease(int arma)
         {
-            Abre(2);
-            Toca();
-            Assert.Equal(1, Estado);
-            Pinta("vibrate 75 ms");
-            Larga();
-            Assert.Equal(0, Estado);
-        }
-
-        [Fact]
-        public void Whip_CracksOnTouchAndReturnsOnRelease()
-        {
-            Abre(3);
+            Abre(arma);
             Toca();
             Assert.Equal(1, Estado);
             Pinta("vibrate 75 ms");
