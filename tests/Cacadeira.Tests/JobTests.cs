@@ -49,27 +49,20 @@ namespace Cacadeira.Tests
             Assert.Equal(0, Estado);
         }
 
+        /// <summary>
+        /// UZI, whip, boxing and slap: a touch shows the hit and vibrates, the release goes back.
+        /// </summary>
         [Theory]
-        [InlineData(2)]
-        [InlineData(3)]
-        public void UziAndWhip_FireOnTouchUntilRelease(int arma)
+        [InlineData(2, 75)]
+        [InlineData(3, 75)]
+        [InlineData(4, 100)]
+        [InlineData(7, 150)]
+        public void Hit_TouchShowsTheHitAndVibratesUntilRelease(int arma, int ms)
         {
             Abre(arma);
             Toca();
             Assert.Equal(1, Estado);
-            Pinta("vibrate 75 ms");
-            Larga();
-            Assert.Equal(0, Estado);
-        }
-
-        [Fact]
-        public void Boxing_TouchShowsTheHitAndVibrates()
-        {
-            Abre(4);
-            Assert.Equal("Left Hand", Menu1);
-            Toca();
-            Assert.Equal(1, Estado);
-            Pinta("vibrate 100 ms");
+            Pinta("vibrate " + ms + " ms");
             Larga();
             Assert.Equal(0, Estado);
         }
@@ -97,17 +90,6 @@ namespace Cacadeira.Tests
             Larga();
             Assert.Contains("LED OFF", Saida);
             Assert.False(Timer.Enabled);
-            Assert.Equal(0, Estado);
-        }
-
-        [Fact]
-        public void Slap_TouchSlapsAndVibrates()
-        {
-            Abre(7);
-            Toca();
-            Assert.Equal(1, Estado);
-            Pinta("vibrate 150 ms");
-            Larga();
             Assert.Equal(0, Estado);
         }
 
@@ -177,6 +159,7 @@ namespace Cacadeira.Tests
             Assert.Equal("\"Treat\" Off", Menu1);
             form.Dispose();
             Abre(4);
+            Assert.Equal("Left Hand", Menu1);
             Chama("menuItem1_Click");
             Assert.Equal("Right Hand", Menu1);
             Assert.Equal(2, Campo<int>("lado"));
