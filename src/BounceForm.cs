@@ -247,6 +247,7 @@ namespace Cacadeira
                     // sabre de luz
                     this.img = new System.Drawing.Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream("Cacadeira.Imagens" + ecran_path + ".Lightsaber_blue.jpg"));
                     this.img1 = new System.Drawing.Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream("Cacadeira.Imagens" + ecran_path + ".Lightsaber_blue.jpg"));
+                    this.img2 = new System.Drawing.Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream("Cacadeira.Imagens" + ecran_path + ".Lightsaber_blue.jpg"));
                     assembly = Assembly.GetExecutingAssembly();
                     stream = assembly.GetManifestResourceStream("Cacadeira.Sons.saberon.wav");
                     this.som = new SoundPlayer();
@@ -925,7 +926,7 @@ namespace Cacadeira
             Random random = new Random();
             // time counts sabre sounds in progress. It is raised on entry and lowered after
             // playback, and the tick code allows a new swing only while it is 3 or less.
-            time++;
+            Interlocked.Increment(ref time);
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream stream;
             SoundPlayer som1 = new SoundPlayer();
@@ -973,7 +974,7 @@ namespace Cacadeira
             // whole playback.
             som1.PlaySync();
             som1.Dispose();
-            time--;
+            Interlocked.Decrement(ref time);
 
 
         }
@@ -1078,6 +1079,8 @@ namespace Cacadeira
                     if (arma == 4)
                     {
                         mainMenu1.MenuItems[1].Text = "Right Hand";
+                        this.img.Dispose();
+                        this.img1.Dispose();
                         this.img = new System.Drawing.Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream("Cacadeira.Imagens" + ecran_path + ".Box_esq.jpg"));
                         this.img1 = new System.Drawing.Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream("Cacadeira.Imagens" + ecran_path + ".Box_esq_hit.jpg"));
                     }
@@ -1104,6 +1107,8 @@ namespace Cacadeira
                         break;
                     case 4:
                         mainMenu1.MenuItems[1].Text = "Left Hand";
+                        this.img.Dispose();
+                        this.img1.Dispose();
                         this.img = new System.Drawing.Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream("Cacadeira.Imagens" + ecran_path + ".Box_dir.jpg"));
                         this.img1 = new System.Drawing.Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream("Cacadeira.Imagens" + ecran_path + ".Box_dir_hit.jpg"));
                         this.Invalidate();
@@ -1394,6 +1399,15 @@ namespace Cacadeira
             if (disposing && (container != null))
             {
                 container.Dispose();
+            }
+            // The sensor and the loaded images are released with the form.
+            if (disposing)
+            {
+                sensor?.Dispose();
+                img?.Dispose();
+                img1?.Dispose();
+                img2?.Dispose();
+                img3?.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -73,6 +73,9 @@ namespace Cacadeira.Tests
             Abre(5);
             Toca();
             Assert.Equal(2, Estado);
+            // The clash shows the sabre again and vibrates when the screen is repainted.
+            form.Invalidate();
+            Pinta("vibrate 200 ms");
             Larga();
             Assert.Equal(0, Estado);
         }
