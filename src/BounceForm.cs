@@ -56,9 +56,9 @@ namespace Cacadeira
         /// </summary>
         private IGSensor sensor; 
         /// <summary>
-        /// useSnr  is a boolean that indicates if the device has or not snr
+        /// useGSensor is a boolean that indicates if the device has or not a GSensor
         /// </summary>
-        private bool useSnr;
+        private bool useGSensor;
         /// <summary>
         /// vector is a instance of an object of the class Gvector, its project like a generic attribute and it always be use for any operation and never will be kept.
         /// </summary>
@@ -166,10 +166,10 @@ namespace Cacadeira
             // "Treat" toggle give it text again.
             mainMenu1.MenuItems[1].Enabled = false;
             mainMenu1.MenuItems[1].Text = "";
-            //abrir o sensor, testando se o aparelho em questão tem o snr
+            //abrir o sensor, testando se o aparelho em questão tem o GSensor
             try
             {
-                // If creating or reading the sensor throws, useSnr stays false and the timer keeps
+                // If creating or reading the sensor throws, useGSensor stays false and the timer keeps
                 // its designer state (not enabled). Touch input then drives the item through the
                 // non-sensor branch of the timer tick.
                 this.sensor = Sensors.GSensorFactory.CreateGSensor();
@@ -179,11 +179,11 @@ namespace Cacadeira
                 this.axis_y0 = vector.y;
                 timer.Interval = 80;
                 timer.Enabled = true;
-                useSnr = true;
+                useGSensor = true;
             }
             catch(Exception exception)
             {
-                useSnr = false;
+                useGSensor = false;
             }
             this.arma = Arma;
             this.orient = pagou?1:0;
@@ -539,7 +539,7 @@ namespace Cacadeira
       
         /// <summary>
         /// método que é chamado a cada intervalo de frame
-        /// O método do snr FRAME fica aqui
+        /// O método do GSensor FRAME fica aqui
         /// As funções dos sensores tb ficam aqui
         /// </summary>
         /// <param name="sender"> indica o emissor do evento </param>
@@ -548,7 +548,7 @@ namespace Cacadeira
         {
             // Items 6, 8 and 9 never use the sensor. Without a sensor or payment, every item takes
             // the else branch, which only cycles images.
-            if (arma != 6 && arma != 8 && arma != 9 && useSnr && orient == 1)
+            if (arma != 6 && arma != 8 && arma != 9 && useGSensor && orient == 1)
             {
                     try
                     {
@@ -1384,7 +1384,7 @@ namespace Cacadeira
                 this.Invalidate();
                 // With a sensor the timer keeps running, so shakes still play the spray. Without
                 // one there is nothing left for the timer to do.
-                if (!this.useSnr)
+                if (!this.useGSensor)
                 {
                     this.timer.Enabled = false;
                 }

@@ -13,7 +13,7 @@ namespace Cacadeira.Tests
         {
             Abre(1);
             Assert.False(form.IsDisposed);
-            Assert.False(Campo<bool>("useSnr"));
+            Assert.False(Campo<bool>("useGSensor"));
             Assert.Equal("QVGA", Campo<string>("ecran_path"));
             Assert.Equal("Close", form.Menu.MenuItems[0].Text);
             Assert.Equal("\"Treat\" Off", Menu1);

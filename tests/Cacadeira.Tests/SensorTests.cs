@@ -17,7 +17,7 @@ namespace Cacadeira.Tests
         public void Sensor_FailedReadingDisposesTheSensorAndCreatesItAgain()
         {
             Abre(1, Repouso, "not a reading");
-            Assert.True(Campo<bool>("useSnr"));
+            Assert.True(Campo<bool>("useGSensor"));
             IGSensor antes = Campo<IGSensor>("sensor");
             Tick();
             Assert.NotSame(antes, Campo<IGSensor>("sensor"));
