@@ -80,9 +80,9 @@ namespace Cacadeira
         /// </summary>
         private int time;
         /// <summary>
-        /// flag_saber_on is an boolean variable which serves to control the correct operation of the item/ weapon in question
+        /// flag_animacao_on is an boolean variable which lets the image cycle of the spray and the storm run
         /// </summary>
-        private bool flag_saber_on;
+        private bool flag_animacao_on;
         /// <summary>
         /// orient holds 1 when the user has paid for the game and 0 otherwise
         /// </summary>
@@ -779,7 +779,7 @@ namespace Cacadeira
                             case 11:
                                 // Any shake over 15.68 (1.6 g) plays the spray sound with a 20 ms
                                 // buzz. The image alternates between states 1 and 2 only while the
-                                // screen is held (flag_saber_on).
+                                // screen is held (flag_animacao_on).
                                 if(Math.Sqrt(Math.Pow(vector.x, 2) + Math.Pow(vector.y, 2) + Math.Pow(vector.z, 2)) > 15.68)
                                 {
                                     Assembly assembly;
@@ -791,7 +791,7 @@ namespace Cacadeira
                                     som.Play();
                                     led.Vibrate(20);
                                 }
-                                if (this.flag_saber_on)
+                                if (this.flag_animacao_on)
                                 {
                                     switch (this.estado)
                                     {
@@ -828,14 +828,14 @@ namespace Cacadeira
                                     som.Stream = stream;
                                     som.Load();
                                     som.Play();
-                                    // A storm shake over 1.6 g arms flag_saber_on. The images then
+                                    // A storm shake over 1.6 g arms flag_animacao_on. The images then
                                     // run 0, 1, 2 once, and the flag is cleared on the way back to
                                     // 0.
-                                    this.flag_saber_on = true;
+                                    this.flag_animacao_on = true;
 
 
                                 }
-                                if (this.flag_saber_on)
+                                if (this.flag_animacao_on)
                                 {
                                     switch (this.estado)
                                     {
@@ -857,7 +857,7 @@ namespace Cacadeira
                                         case 2:
                                             this.estado = 0;
                                             this.Invalidate();
-                                            this.flag_saber_on = false;
+                                            this.flag_animacao_on = false;
 
                                             break;
                                     }
@@ -882,8 +882,8 @@ namespace Cacadeira
 
                     case 0:
                         // For item 12, the cycle starts only once a touch or shake has set
-                        // flag_saber_on. Other items start at once.
-                        if(this.flag_saber_on || !(this.arma==12)){
+                        // flag_animacao_on. Other items start at once.
+                        if(this.flag_animacao_on || !(this.arma==12)){
                          this.estado = 1;
                         this.Invalidate();}
                         break;
@@ -902,7 +902,7 @@ namespace Cacadeira
                         this.Invalidate();
                         if (this.arma == 12)
                         {
-                            this.flag_saber_on = false;
+                            this.flag_animacao_on = false;
                         }
                         break;
                 }
@@ -1284,7 +1284,7 @@ namespace Cacadeira
             {
                 // Spray plays only while held. The 50 ms timer alternates the images through the
                 // flag checked in the tick.
-                this.flag_saber_on = true;
+                this.flag_animacao_on = true;
                 this.som1.PlayLooping();
                 this.timer.Enabled = true;
                 this.timer.Interval = 50;
@@ -1292,7 +1292,7 @@ namespace Cacadeira
             if (this.arma == 12 && orient == 1)
             {
                 // The storm flag lets one 0, 1, 2 image cycle run, on either tick branch.
-                this.flag_saber_on = true;
+                this.flag_animacao_on = true;
                 this.Invalidate();
 
                 this.timer.Enabled = true;
@@ -1379,7 +1379,7 @@ namespace Cacadeira
             }
             if (this.arma == 11)
             {
-                this.flag_saber_on = false;
+                this.flag_animacao_on = false;
                 this.estado = 0;
                 this.Invalidate();
                 // With a sensor the timer keeps running, so shakes still play the spray. Without
