@@ -76,9 +76,9 @@ namespace Cacadeira
         /// </summary>
         private GVector vectorn_copy;
         /// <summary>
-        /// time is a variable used for some count, except for little periods of time
+        /// sons_sabre counts the sabre sounds that are playing, so that only a few overlap
         /// </summary>
-        private int time;
+        private int sons_sabre;
         /// <summary>
         /// flag_animacao_on is an boolean variable which lets the image cycle of the spray and the storm run
         /// </summary>
@@ -131,7 +131,7 @@ namespace Cacadeira
             som1 = new SoundPlayer();
             led = new LED();
             lado = 1;
-            datetime = DateTime.Now;
+            datetime_sabre = DateTime.Now;
             ecran_path = "QVGA";
             // An unpaid game closes at once. The rest of the constructor still runs on the closed
             // form, so every field below is still assigned.
@@ -374,9 +374,9 @@ namespace Cacadeira
             private LED led;
             private int lado;
         /// <summary>
-        /// datetime is an instance of DateTime, it is used only for one weapon / item of the list of the game
+        /// datetime_sabre is an instance of DateTime, it holds the instant of the last sabre swing sound
         /// </summary>
-        private System.DateTime datetime;
+        private System.DateTime datetime_sabre;
         /// <summary>
         /// ecran_path is a String with the suffix of the folder with the image files for the screen of the device: "QVGA", "", "VGA" or "WVGA"
         /// </summary>
@@ -705,14 +705,14 @@ namespace Cacadeira
                                 {
                                     case 0:
                                         // A swing sound needs more than 11.76 (1.2 g), at most 3
-                                        // swing sounds playing (time), and more than 0.3 s since
+                                        // swing sounds playing (sons_sabre), and more than 0.3 s since
                                         // the last one.
-                                        if (magnitudeVector(this.vector) > 11.76 && this.time <= 3)
+                                        if (magnitudeVector(this.vector) > 11.76 && this.sons_sabre <= 3)
                                         {
-                                            TimeSpan tt1 = System.DateTime.Now - datetime;
+                                            TimeSpan tt1 = System.DateTime.Now - datetime_sabre;
                                             if (tt1.TotalSeconds > 0.3)
                                             {
-                                                this.datetime = System.DateTime.Now;
+                                                this.datetime_sabre = System.DateTime.Now;
                                                 Thread thread = new Thread(new ThreadStart(toca_sabre));
                                                 thread.Start();
                                             }
@@ -724,11 +724,11 @@ namespace Cacadeira
                                         if (magnitudeVector(this.vector) > 19.6)
                                         {
                                             this.estado = 1;
-                                            if (this.time <= 3)
+                                            if (this.sons_sabre <= 3)
                                             {
-                                                if ((System.DateTime.Now - datetime).TotalSeconds > 0.3)
+                                                if ((System.DateTime.Now - datetime_sabre).TotalSeconds > 0.3)
                                                 {
-                                                    this.datetime = System.DateTime.Now;
+                                                    this.datetime_sabre = System.DateTime.Now;
                                                     Thread thread = new Thread(new ThreadStart(toca_sabre));
                                                     thread.Start();
                                                 }
@@ -924,9 +924,9 @@ namespace Cacadeira
         {
 
             Random random = new Random();
-            // time counts sabre sounds in progress. It is raised on entry and lowered after
+            // sons_sabre counts sabre sounds in progress. It is raised on entry and lowered after
             // playback, and the tick code allows a new swing only while it is 3 or less.
-            Interlocked.Increment(ref time);
+            Interlocked.Increment(ref sons_sabre);
             Assembly assembly = Assembly.GetExecutingAssembly();
             Stream stream;
             SoundPlayer som1 = new SoundPlayer();
@@ -934,7 +934,7 @@ namespace Cacadeira
             {
                 // The first concurrent swing uses the full swing sound. Overlapping swings use the
                 // medium one.
-                if (time > 1)
+                if (sons_sabre > 1)
                 {
                     
                     stream = assembly.GetManifestResourceStream("Cacadeira.Sons.Mediumswing1.wav");
@@ -970,11 +970,11 @@ namespace Cacadeira
             }
             som1.LoadAsync();
            
-            // PlaySync keeps this thread busy until the sound ends, so time stays raised for the
+            // PlaySync keeps this thread busy until the sound ends, so sons_sabre stays raised for the
             // whole playback.
             som1.PlaySync();
             som1.Dispose();
-            Interlocked.Decrement(ref time);
+            Interlocked.Decrement(ref sons_sabre);
 
 
         }

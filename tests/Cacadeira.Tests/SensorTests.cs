@@ -61,14 +61,14 @@ namespace Cacadeira.Tests
         {
             Abre(5, Repouso, "0 -11 0", "0 -12 0", "0 -20 0", "0 -16 0", "0 -15 0");
             Thread.Sleep(350);
-            DateTime aberto = Campo<DateTime>("datetime");
+            DateTime aberto = Campo<DateTime>("datetime_sabre");
             Tick();
-            Assert.Equal(aberto, Campo<DateTime>("datetime"));
+            Assert.Equal(aberto, Campo<DateTime>("datetime_sabre"));
             Tick();
-            DateTime golpe = Campo<DateTime>("datetime");
+            DateTime golpe = Campo<DateTime>("datetime_sabre");
             Assert.NotEqual(aberto, golpe);
             Ticks(1);
-            Assert.Equal(golpe, Campo<DateTime>("datetime"));
+            Assert.Equal(golpe, Campo<DateTime>("datetime_sabre"));
             Ticks(1, 2, 0);
         }
 
