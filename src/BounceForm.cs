@@ -72,9 +72,9 @@ namespace Cacadeira
         /// </summary>
         private double axis_y0;
         /// <summary>
-        /// vectorn copy is instance of an objetc of the class Gvector, its project to save the value of vetor at the time it this variable is changed
+        /// vector_copy is instance of an objetc of the class Gvector, its project to save the value of vetor at the time it this variable is changed
         /// </summary>
-        private GVector vectorn_copy;
+        private GVector vector_copy;
         /// <summary>
         /// sons_sabre counts the sabre sounds that are playing, so that only a few overlap
         /// </summary>
@@ -648,7 +648,7 @@ namespace Cacadeira
                                             estado = 1;
                                             this.Invalidate();
                                             this.som.Play();
-                                            vectorn_copy = vector;
+                                            vector_copy = vector;
                                         }
                                         break;
                                     case 1:
@@ -767,7 +767,7 @@ namespace Cacadeira
                                                 Thread thread1 = new Thread(new ThreadStart(toca_som));
                                                 thread1.Start();
                                             }
-                                            this.vectorn_copy = vector;
+                                            this.vector_copy = vector;
                                         }
                                         break;
                                     case 1:
