@@ -68,9 +68,9 @@ namespace Cacadeira
         /// </summary>
         private SoundPlayer som;
         /// <summary>
-        /// axis_y0 is a variable only use for one specifics weapons/ items in her, contains the value of y-axis at the last time this variable is changed
+        /// axis0 holds the previous reading of the axis the item watches: y for the UZI, x for boxing and the sabre
         /// </summary>
-        private double axis_y0;
+        private double axis0;
         /// <summary>
         /// vector_copy is instance of an objetc of the class Gvector, its project to save the value of vetor at the time it this variable is changed
         /// </summary>
@@ -174,9 +174,9 @@ namespace Cacadeira
                 // non-sensor branch of the timer tick.
                 this.sensor = Sensors.GSensorFactory.CreateGSensor();
                 this.vector = this.sensor.GetGVector();
-                // axis_y0 keeps the previous reading so the next tick can measure how far the
+                // axis0 keeps the previous reading so the next tick can measure how far the
                 // device moved. Items 4 and 5 reseed it from the x axis.
-                this.axis_y0 = vector.y;
+                this.axis0 = vector.y;
                 timer.Interval = 80;
                 timer.Enabled = true;
                 useGSensor = true;
@@ -241,7 +241,7 @@ namespace Cacadeira
                     // immediately as the form opens.
                     som.Load();
                     som.Play();
-                    this.axis_y0 = vector.x;
+                    this.axis0 = vector.x;
                     break;
                 case 5:
                     // sabre de luz
@@ -262,7 +262,7 @@ namespace Cacadeira
                     // The sabre hum loops on som1 for the life of the form. It is stopped only
                     // when Close is chosen from the menu.
                     som1.PlayLooping();
-                    this.axis_y0 = vector.x;
+                    this.axis0 = vector.x;
                     break;
                 case 6:
                     this.img = new System.Drawing.Bitmap(Assembly.GetExecutingAssembly().GetManifestResourceStream("Cacadeira.Imagens" + ecran_path + ".taser1.jpg"));
@@ -609,11 +609,11 @@ namespace Cacadeira
                                 // last kept value with |x| above 8.82 (0.9 g). It stops when the
                                 // total magnitude is back between 8.82 and 10.045, close to 1 g,
                                 // meaning the device is held still.
-                                if (Math.Abs(this.axis_y0 - vector.y) > 2.94 && Math.Abs(vector.x) > 8.82)
+                                if (Math.Abs(this.axis0 - vector.y) > 2.94 && Math.Abs(vector.x) > 8.82)
                                 {
 
                                     this.Invalidate();
-                                    axis_y0 = this.vector.y;
+                                    axis0 = this.vector.y;
                                     // PlayLooping restarts the loop from the beginning each time
                                     // it is called, so it is called only on entry to state 1.
                                     // Otherwise the sound would restart on every 80 ms tick while
@@ -628,7 +628,7 @@ namespace Cacadeira
                                 else if (magnitudeVector(this.vector) <10.045 && magnitudeVector(this.vector) > 8.82)
                                 {
                                  
-                                        this.axis_y0 = vector.y;
+                                        this.axis0 = vector.y;
                                         this.Invalidate();
                                         this.som.Stop();
                                         estado = 0;
@@ -671,9 +671,9 @@ namespace Cacadeira
                                         // sign flip, so it hits with lado 2.
                                         if ((vector.x > 0 && this.lado == 2) || (vector.x < 0 && this.lado == 1))
                                         {
-                                            if (Math.Abs(this.vector.x - this.axis_y0) > 3.92)
+                                            if (Math.Abs(this.vector.x - this.axis0) > 3.92)
                                             {
-                                                if ((this.vector.x > 0 && this.axis_y0 < 0) || (this.vector.x < 0 && this.axis_y0 > 0))
+                                                if ((this.vector.x > 0 && this.axis0 < 0) || (this.vector.x < 0 && this.axis0 > 0))
                                                 {
                                                 this.estado = 1;
                                                 this.Invalidate();
@@ -697,7 +697,7 @@ namespace Cacadeira
                                 }
                                 // Every tick stores x, so the next tick compares only against the
                                 // previous reading.
-                                this.axis_y0 = vector.x;
+                                this.axis0 = vector.x;
                                 break;
 
                             case 5:
@@ -748,7 +748,7 @@ namespace Cacadeira
                                         this.estado = 0;
                                         break;
                                 }
-                                this.axis_y0 = vector.x;
+                                this.axis0 = vector.x;
                                 break;
                             case 7:
                                 switch (this.estado)
