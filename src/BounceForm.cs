@@ -948,20 +948,20 @@ namespace Cacadeira
             }
             else
             {
-                int som;
+                int numero;
                 // Next(3) gives 0, 1 or 2, so each of the three clash sounds is equally likely.
-                som = random.Next(3);
-                if (som == 0)
+                numero = random.Next(3);
+                if (numero == 0)
                 {
                     stream = assembly.GetManifestResourceStream("Cacadeira.Sons.sabreclash.wav");
                     som1.Stream = stream;
                 }
-                if (som == 1)
+                if (numero == 1)
                 {
                     stream = assembly.GetManifestResourceStream("Cacadeira.Sons.bodyclash1.wav");
                     som1.Stream = stream;
                 }
-                if (som == 2)
+                if (numero == 2)
                 {
                     stream = assembly.GetManifestResourceStream("Cacadeira.Sons.bodyclash2.wav");
                     som1.Stream = stream;
@@ -989,9 +989,9 @@ namespace Cacadeira
             {
                 Random random = new Random();
                 // Next(2) + 1 gives 1 or 2, choosing slap1.wav or slap2.wav.
-                int som = random.Next(2) + 1;
+                int numero = random.Next(2) + 1;
                 assembly = Assembly.GetExecutingAssembly();
-                stream = assembly.GetManifestResourceStream("Cacadeira.Sons.slap" + som + ".wav");
+                stream = assembly.GetManifestResourceStream("Cacadeira.Sons.slap" + numero + ".wav");
                 SoundPlayer som1 = new SoundPlayer();
                 som1.Stream = stream;
                 som1.LoadAsync();
@@ -1017,8 +1017,8 @@ namespace Cacadeira
             Random random = new Random();
             // Next(12) gives 0 to 11, and only 0 to 3 play a line, so a voice follows about one
             // hit in three. The number also picks the file, for example box2_hum.wav or sexy2.wav.
-            int som = random.Next(12);
-            switch (som)
+            int numero = random.Next(12);
+            switch (numero)
             {
 
                 case 0:
@@ -1029,7 +1029,7 @@ namespace Cacadeira
                     if (this.arma == 4)
                     {
                         assembly = Assembly.GetExecutingAssembly();
-                        stream = assembly.GetManifestResourceStream("Cacadeira.Sons.box" + som + "_hum.wav");
+                        stream = assembly.GetManifestResourceStream("Cacadeira.Sons.box" + numero + "_hum.wav");
                         SoundPlayer som1 = new SoundPlayer();
                         som1.Stream = stream;
                         som1.LoadAsync();
@@ -1038,7 +1038,7 @@ namespace Cacadeira
                     if (this.arma == 7)
                     {
                         assembly = Assembly.GetExecutingAssembly();
-                        stream = assembly.GetManifestResourceStream("Cacadeira.Sons.sexy" + som + ".wav");
+                        stream = assembly.GetManifestResourceStream("Cacadeira.Sons.sexy" + numero + ".wav");
                         SoundPlayer som1 = new SoundPlayer();
                         som1.Stream = stream;
                         som1.LoadAsync();
