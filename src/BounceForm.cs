@@ -147,13 +147,11 @@ namespace Cacadeira
             // The image folder suffix follows the client height, and each later test overrides the
             // one before. For example, 480 gives "VGA" and resources such as
             // "Cacadeira.ImagensVGA.1.jpg"; 300 keeps "QVGA"; 360 gives "".
-            Size size=this.ClientSize;
-            if (size.Height > 320)
+            if (this.ClientSize.Height > 320)
             {
                 ecran_path = "";
             }
-            Size size1=this.ClientSize;
-            if (size1.Height > 400)
+            if (this.ClientSize.Height > 400)
             {
                 ecran_path = "VGA";
             }
@@ -181,7 +179,7 @@ namespace Cacadeira
                 timer.Enabled = true;
                 useGSensor = true;
             }
-            catch(Exception exception)
+            catch
             {
                 useGSensor = false;
             }
@@ -709,8 +707,7 @@ namespace Cacadeira
                                         // the last one.
                                         if (magnitudeVector(this.vector) > 11.76 && this.sons_sabre <= 3)
                                         {
-                                            TimeSpan tt1 = System.DateTime.Now - datetime_sabre;
-                                            if (tt1.TotalSeconds > 0.3)
+                                            if ((System.DateTime.Now - datetime_sabre).TotalSeconds > 0.3)
                                             {
                                                 this.datetime_sabre = System.DateTime.Now;
                                                 Thread thread = new Thread(new ThreadStart(toca_sabre));
@@ -914,8 +911,7 @@ namespace Cacadeira
         /// </summary>
         private double magnitudeVector(GVector _vector)
         {
-            double magnitude = (Math.Sqrt(Math.Pow(_vector.x, 2) + Math.Pow(_vector.y, 2) + Math.Pow(_vector.z, 2)));
-            return magnitude;
+            return Math.Sqrt(Math.Pow(_vector.x, 2) + Math.Pow(_vector.y, 2) + Math.Pow(_vector.z, 2));
         }
         /// <summary>
         /// Método que toca o som do sabre
